@@ -1,0 +1,8 @@
+namespace Nortavex.WS.Entities
+{
+    public interface IEntity
+    {
+        long PrimeId { get; }
+        long PrimeModified { get; }
+    }
+}
