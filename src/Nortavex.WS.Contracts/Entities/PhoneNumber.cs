@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Nortavex.WS.ExtendedProperties;
 
 namespace Nortavex.WS.Entities
 {

@@ -123,7 +123,7 @@ namespace Nortavex.WS.Entities
         /// service object as normal fields.
         /// </summary>
         [System.Runtime.Serialization.DataMember( Order = 16,EmitDefaultValue = false, IsRequired = false )]
-        public Nortavex.WS.ExtendedProperties.ExtendedProperties extProperties;
+        public Nortavex.WS.Entities.ExtendedProperties extProperties;
         
 	    /// <summary>
 	    /// Priority, 1 got to 10. 1 is highest priority

@@ -2,6 +2,7 @@ namespace Nortavex.WS.Services {
 	using System.ServiceModel;
 	using Nortavex.WS.Entities;
 	using Nortavex.WS.Entities.Dictionaries;
+	using TaxList = Nortavex.WS.Entities.Dictionaries.TaxList;
 	using System.ServiceModel.Web;
 
 	[ServiceContract(Name = "DictionaryService", Namespace = "http://nortavex.ch/prime/ws")]

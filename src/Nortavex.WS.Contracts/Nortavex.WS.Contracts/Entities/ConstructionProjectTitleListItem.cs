@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Nortavex.WS.Contracts;
-using Nortavex.WS.Entities.Flags;
 
 namespace Nortavex.WS.Entities
 {

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Nortavex.WS.Contracts;
 using Nortavex.WS.Types;
 using Newtonsoft.Json;
-using Nortavex.WS.Entities.Flags;
 
 namespace Nortavex.WS.Entities
 {
@@ -119,7 +118,7 @@ namespace Nortavex.WS.Entities
         public Nortavex.WS.Entities.ExtendedProperties extProperties;
 
         [DataMember(Order = 22)]
-        public Nortavex.WS.Entities.Flags.Flag flag;
+        public Flag flag;
 
         /// <summary>
         /// Für Auslagen: Zahlungsweg

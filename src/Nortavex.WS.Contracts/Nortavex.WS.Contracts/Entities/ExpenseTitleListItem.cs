@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Nortavex.WS.Contracts;
-using Nortavex.WS.Entities.Flags;
 
 namespace Nortavex.WS.Entities
 {

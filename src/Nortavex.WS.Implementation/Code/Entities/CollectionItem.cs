@@ -81,7 +81,7 @@ namespace Nortavex.WS.Entities
 			{
 				throw new ArgumentException("Attaching an item requires it's documentid field to have the same value as the id of the collection parent");
 			}
-			if (item.diffgramStatus != CollectionItemStatus.Detached)
+			if (item.diffgramStatus != CollectionItemStatus.Dettached)
 			{
 				throw new ArgumentException("The item should be in status detached");
 			}
