@@ -62,6 +62,8 @@ namespace Nortavex.WS.Entities
 				}
 				reader.ReadEndElement();
 			}
+			else
+				reader.Read();
 		}
 		void IXmlSerializable.WriteXml(XmlWriter writer)
 		{

@@ -112,6 +112,14 @@ namespace Nortavex.WS.Contracts.Tests
 		}
 
 		[Fact]
+		public void MeansOfPaymentListCarriesMeansOfPayment()
+		{
+			var back = RoundTrip(new MeansOfPaymentList { new MeansOfPayment { id = 4, name = "Card" } }, false);
+
+			Assert.Equal("Card", Assert.Single(back).name);
+		}
+
+		[Fact]
 		public void JsonDateConverterWritesTheDateOnly()
 		{
 			var invoice = new SalesInvoice { dueDate = new DateTime(2026, 12, 31, 15, 30, 0) };

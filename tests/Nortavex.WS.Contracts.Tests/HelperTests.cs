@@ -1,6 +1,8 @@
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Serialization;
 using Nortavex.WS.Entities;
 using Xunit;
 
@@ -32,6 +34,18 @@ namespace Nortavex.WS.Contracts.Tests
 
 				Assert.Equal("a & b", back.GetValue("1st line/name"));
 			}
+		}
+
+		[Fact]
+		public void ExtendedPropertiesReadPastAnEmptyElement()
+		{
+			var reader = XmlReader.Create(new StringReader("<e><p/><p><color>red</color></p></e>"));
+			reader.ReadStartElement("e");
+			IXmlSerializable empty = new ExtendedProperties(), next = new ExtendedProperties();
+			empty.ReadXml(reader);
+			next.ReadXml(reader);
+
+			Assert.Equal("red", ((ExtendedProperties)next).GetValue("color"));
 		}
 
 		[Fact]

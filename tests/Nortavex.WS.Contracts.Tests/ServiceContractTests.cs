@@ -26,8 +26,10 @@ namespace Nortavex.WS.Contracts.Tests
 		public void ContractExportsToWsdlAndMakesARestChannel(Type contract)
 		{
 			var exporter = new WsdlExporter();
-			exporter.ExportContract(ContractDescription.GetContract(contract));
+			var description = ContractDescription.GetContract(contract);
+			exporter.ExportContract(description);
 			Assert.Empty(exporter.Errors);
+			Assert.Equal(contract.GetMethods().Length, description.Operations.Count);
 
 			var factoryType = typeof(WebChannelFactory<>).MakeGenericType(contract);
 			var factory = (ChannelFactory)Activator.CreateInstance(factoryType, new WebHttpBinding(), new Uri("http://127.0.0.1:1/"));

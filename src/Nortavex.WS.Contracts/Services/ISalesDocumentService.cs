@@ -147,6 +147,7 @@ namespace Nortavex.WS.Services
         /// <param name="invoice">
         /// Create sales invoice request.
         /// </param>
+        [OperationContract]
         [WebInvoke(BodyStyle = WebMessageBodyStyle.Bare)]
         CreateSalesInvoiceResult CreateSalesInvoiceFromRequest(CreateSalesInvoiceRequest invoice);
         /// <summary>

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Nortavex.WS.Entities
 {
 	[CollectionDataContract(Name = "meansofpayments", Namespace = Constants.Namespace)]
-	public class MeansOfPaymentList : List<Expense>
+	public class MeansOfPaymentList : List<MeansOfPayment>
 	{
 	    public MeansOfPaymentList() : base()
 	    { }

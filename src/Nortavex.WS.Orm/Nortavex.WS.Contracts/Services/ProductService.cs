@@ -146,6 +146,7 @@ namespace Nortavex.WS.Services {
         [WebInvoke(BodyStyle = WebMessageBodyStyle.Wrapped)]
         ProductStockInfoList EstimateAvailableOnStock(long productId, DateTime date, decimal quantity, long warehouseId, long siteId, long companyId);
 
+        [OperationContract]
         TitleList GetProductStockInfoList(long productId);
 
         [OperationContract]

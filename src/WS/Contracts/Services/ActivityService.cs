@@ -97,9 +97,11 @@ namespace Nortavex.WS.Services
         Entities.Appointments GetConflictingAppointments(long appointmentId);
 
         // Calendar integration
+        [OperationContract]
         [WebInvoke(BodyStyle = WebMessageBodyStyle.Bare)]
         Entities.CalendarEmail GetAppointmentInvitationEmail(Entities.AppointmentParticipants participants);
 
+        [OperationContract]
         [WebInvoke(BodyStyle = WebMessageBodyStyle.Bare)]
         Entities.CalendarEmail GetAppointmentCancellationEmail(Entities.AppointmentParticipants participants);
 
