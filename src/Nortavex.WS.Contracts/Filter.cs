@@ -32,7 +32,7 @@ namespace Nortavex.WS.Entities
         public const string ModifiedYesterday = "f:modifiedYesterday";
         public const string ModifiedRecently = "f:modifiedRecently";
 
-        public const string СreationDate = "f:creationDate";
+        public const string CreationDate = "f:creationDate";
 
         public const string ItemId = "f:item.id";
         [DataMember(Order = 1)]
