@@ -113,7 +113,7 @@ namespace Nortavex.WS.Entities
 			{
 				set
 				{
-					this.stringValue = value.ToString();
+					this.stringValue = (value != null ? value.ToString() : null);
 				}
 			}
 
@@ -147,7 +147,7 @@ namespace Nortavex.WS.Entities
             {
                 int h = (name != null ? name.GetHashCode() : 0);
                 h    ^= op.GetHashCode();
-                h    ^= (stringValue != null ? stringValue.GetHashCode() : 0);
+                h    ^= (stringValue != null ? StringComparer.InvariantCultureIgnoreCase.GetHashCode(stringValue) : 0);
 				return h;
             }
         }

@@ -61,7 +61,7 @@ namespace Nortavex.WS.Entities
 
         public void AddPhoneNumber(PhoneNumber number, bool checkDuplicates)
         {
-            if (!Exists(item => item.number == number.number))
+            if (!checkDuplicates || !Exists(item => item.number == number.number))
             {
                 Add(number);
             }

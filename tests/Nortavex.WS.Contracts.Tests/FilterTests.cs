@@ -63,6 +63,8 @@ namespace Nortavex.WS.Contracts.Tests
 			var condition = new Filter.SimpleCondition("city", Filter.ConditionOperator.Like, "Bern");
 
 			Assert.Equal(condition, new Filter.SimpleCondition("city", Filter.ConditionOperator.Like, "BERN"));
+			Assert.Single(new HashSet<Filter.SimpleCondition> { condition, new Filter.SimpleCondition("city", Filter.ConditionOperator.Like, "BERN") });
+			Assert.Null(new Filter.SimpleCondition("city", Filter.ConditionOperator.Equal, null).stringValue);
 			Assert.NotEqual(condition, new Filter.SimpleCondition("City", Filter.ConditionOperator.Like, "Bern"));
 			Assert.NotEqual(condition, new Filter.SimpleCondition("city", Filter.ConditionOperator.Equal, "Bern"));
 			var unnamed = new Filter.SimpleCondition("", Filter.ConditionOperator.Like, "Bern");

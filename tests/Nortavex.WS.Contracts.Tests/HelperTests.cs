@@ -70,13 +70,14 @@ namespace Nortavex.WS.Contracts.Tests
 		}
 
 		[Fact]
-		public void PhoneNumberListSkipsANumberAlreadyPresent()
+		public void PhoneNumberListSkipsANumberAlreadyPresentWhenCheckingDuplicates()
 		{
 			var list = new PhoneNumberList();
 			list.AddPhoneNumber(new PhoneNumber { number = "+41 31 000 00 00" }, true);
 			list.AddPhoneNumberRange(new[] { new PhoneNumber { number = "+41 31 000 00 00" }, new PhoneNumber { number = "+41 79 000 00 00" } }, true);
+			list.AddPhoneNumber(new PhoneNumber { number = "+41 79 000 00 00" }, false);
 
-			Assert.Equal(new[] { "+41 31 000 00 00", "+41 79 000 00 00" }, list.Select(p => p.number));
+			Assert.Equal(new[] { "+41 31 000 00 00", "+41 79 000 00 00", "+41 79 000 00 00" }, list.Select(p => p.number));
 		}
 	}
 }
